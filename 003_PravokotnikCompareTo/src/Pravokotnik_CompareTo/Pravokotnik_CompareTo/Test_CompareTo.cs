@@ -1,0 +1,45 @@
+using System;
+
+namespace Pravokotnik_CompareTo
+{
+    class Test_CompareTo
+    {
+        // celoštevilski naključni pravokotniki v tabeli se primerjajo s pravokotniko 2 x 3
+        static void Main(string[] args)
+        {
+            Pravokotnik[] tabela = new Pravokotnik[10];
+            Random generator = new Random();
+            Pravokotnik p;
+            int stštej = 0;
+
+            // generiranje tabele s pravokotniki
+            for (int i = 0; i < tabela.Length; i++)
+            {
+                int x = generator.Next(1, 4);
+                int y = generator.Next(1, 4);
+                tabela[i] = new Pravokotnik(x, y);
+            }
+
+            // izpis tabele
+            for (int i = 0; i < tabela.Length; i++)
+            {
+                Console.WriteLine(i + ". : " + tabela[i]);
+            }
+
+            // pravokotnik
+            p = new Pravokotnik(2, 3);
+
+            // štetje na osnovi primerjave
+            Console.WriteLine("\n\nS CompareTo");
+            stštej = 0;
+            for (int i = 0; i < tabela.Length; i++)
+            {
+                if (p.CompareTo(tabela[i]) == 0)
+                { stštej++; }
+            }
+
+            Console.WriteLine("V tabeli je " + stštej + " pravokotnikov 2 x 3");
+        }
+    }
+
+}
