@@ -32,13 +32,14 @@ namespace Tests
                 Console.SetOut(output);
                 try { main.Invoke(null, new object[] { new string[0] }); }
                 finally { Console.SetOut(console); }
+                string text = output.ToString();
 
-                var rows = Regex.Matches(output.ToString(), @"^(\d+)\. : (\d+ x \d+)$", RegexOptions.Multiline);
+                var rows = Regex.Matches(text, @"^(\d+)\. : (\d+ x \d+)$", RegexOptions.Multiline);
                 Assert.Equal(Enumerable.Range(0, 10).Select(i => i.ToString()), rows.Select(r => r.Groups[1].Value));
                 int twoByThree = rows.Count(r => r.Groups[2].Value == "2 x 3");
                 seen2x3 |= twoByThree > 0;
 
-                var found = Regex.Matches(output.ToString(), @"^V tabeli je (\d+) pravokotnikov 2 x 3$", RegexOptions.Multiline);
+                var found = Regex.Matches(text, @"^V tabeli je (\d+) pravokotnikov 2 x 3$", RegexOptions.Multiline);
                 Assert.Equal(counts.Select(c => c == 'V' ? twoByThree : 0), found.Select(m => int.Parse(m.Groups[1].Value)));
             }
             Assert.True(seen2x3, "no run printed a 2 x 3 row");
