@@ -10,7 +10,7 @@ namespace Pravokotnik_CompareTo
             Pravokotnik[] tabela = new Pravokotnik[10];
             Random generator = new Random();
             Pravokotnik p;
-            int stštej = 0;
+            int stevec = 0;
 
             // generiranje tabele s pravokotniki
             for (int i = 0; i < tabela.Length; i++)
@@ -31,14 +31,14 @@ namespace Pravokotnik_CompareTo
 
             // štetje na osnovi primerjave
             Console.WriteLine("\n\nS CompareTo");
-            stštej = 0;
+            stevec = 0;
             for (int i = 0; i < tabela.Length; i++)
             {
                 if (p.CompareTo(tabela[i]) == 0)
-                { stštej++; }
+                { stevec++; }
             }
 
-            Console.WriteLine("V tabeli je " + stštej + " pravokotnikov 2 x 3");
+            Console.WriteLine("V tabeli je " + stevec + " pravokotnikov 2 x 3");
         }
     }
 
