@@ -27,7 +27,7 @@ namespace Pravokotnik_staEnaka
 
             for (int i = 0; i < t.Length; i++)
             {
-                Console.WriteLine((i) + ". : " + t[i]);
+                Console.WriteLine(i + ". : " + t[i]);
             }
 
 
@@ -37,9 +37,8 @@ namespace Pravokotnik_staEnaka
             int cnt = 0;
 
             for (int j = 0; j < t.Length; j++)
-
             {
-                if (StaEnaka(p, t[j]) == true)
+                if (StaEnaka(p, t[j]))
                     cnt += 1;
             }
 
