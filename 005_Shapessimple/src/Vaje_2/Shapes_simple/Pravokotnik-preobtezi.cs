@@ -18,7 +18,7 @@ namespace Pravokotnik_preobtezi
 
             for (int i = 0; i < T.Length; i++)
             {
-                Console.WriteLine(i.ToString() + ". : " + T[i]?.ToString());
+                Console.WriteLine(i.ToString() + ". : " + T[i]);
             }
 
             Pravokotnik p = new Pravokotnik(2, 3);

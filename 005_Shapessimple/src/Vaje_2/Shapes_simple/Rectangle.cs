@@ -4,14 +4,14 @@ namespace Pravokotnik_preobtezi
     {
         public int A
         {
-            get { return stA;  }
+            get { return stA; }
             set { if (VRedu(value)) stA = value; }
         }
         int stA;
 
         public int B
         {
-            get { return stB;  }
+            get { return stB; }
             set { if (VRedu(value)) stB = value; }
         }
 
@@ -23,7 +23,7 @@ namespace Pravokotnik_preobtezi
         }
 
 
-            public Pravokotnik()
+        public Pravokotnik()
         {
             A = 1;
             B = 1;
